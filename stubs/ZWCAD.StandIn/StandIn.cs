@@ -12,6 +12,20 @@ namespace ZWCAD.StandIn
     {
         public DimStyles DimStyles { get; } = new DimStyles();
         public List<IZcadEntity> ModelSpace { get; } = new List<IZcadEntity>();
+
+        /// <summary>Adds a rotated dimension whose dimension line runs through DimLineLocation at RotationAngle.</summary>
+        public IZcadDimRotated AddDimRotated(object ExtLine1Point, object ExtLine2Point, object DimLineLocation, double RotationAngle)
+        {
+            double[] origin1 = (double[])ExtLine1Point, origin2 = (double[])ExtLine2Point, location = (double[])DimLineLocation;
+            double cos = Math.Cos(RotationAngle), sin = Math.Sin(RotationAngle);
+            // An extension line ends where its origin, projected in XY, meets the dimension line.
+            double[] End(double[] origin)
+            {
+                double along = (origin[0] - location[0]) * cos + (origin[1] - location[1]) * sin;
+                return new[] { location[0] + along * cos, location[1] + along * sin, location[2] };
+            }
+            return new DimRotated(this, new[] { (double[])origin1.Clone(), (double[])origin2.Clone(), End(origin1), End(origin2) });
+        }
     }
 
     /// <summary>What every object of the drawing does: extended data, an extension dictionary, deletion.</summary>
@@ -94,5 +108,158 @@ namespace ZWCAD.StandIn
         public void CopyFrom(object StyleSource) =>
             Variables = StyleSource is DimStyle source ? new Dictionary<string, object>(source.Variables)
                 : throw new ArgumentException("A style copies only from another dimension style.", nameof(StyleSource));
+    }
+
+    /// <summary>A rotated dimension: its lines and no text or arrows.</summary>
+    public class DimRotated : ZcadObject, IZcadDimRotated
+    {
+        static readonly double[] ZAxis = { 0, 0, 1 };
+        readonly Drawing drawing;
+
+        internal DimRotated(Drawing drawing, double[][] points) : base(drawing.ModelSpace)
+        {
+            this.drawing = drawing;
+            Points = points;
+        }
+
+        /// <summary>The two extension-line origins, then the two ends of the dimension line.</summary>
+        public double[][] Points { get; }
+
+        public bool Highlighted { get; private set; }
+
+        /// <summary>How often it was redrawn.</summary>
+        public int Updates { get; private set; }
+
+        public void Move(object FromPoint, object ToPoint) => TransformBy(Shift(Minus((double[])ToPoint, (double[])FromPoint)));
+
+        public void Rotate(object BasePoint, double RotationAngle) => TransformBy(Turn((double[])BasePoint, ZAxis, RotationAngle));
+
+        public void Rotate3D(object Point1, object Point2, double RotationAngle) =>
+            TransformBy(Turn((double[])Point1, Minus((double[])Point2, (double[])Point1), RotationAngle));
+
+        public void ScaleEntity(object BasePoint, double ScaleFactor) => TransformBy(About((double[])BasePoint, (i, j) => i == j ? ScaleFactor : 0));
+
+        public void TransformBy(object TransformationMatrix)
+        {
+            var m = (double[,])TransformationMatrix;
+            for (int k = 0; k < Points.Length; k++)
+            {
+                var p = Points[k];
+                Points[k] = Enumerable.Range(0, 3).Select(i => m[i, 0] * p[0] + m[i, 1] * p[1] + m[i, 2] * p[2] + m[i, 3]).ToArray();
+            }
+        }
+
+        public object Copy() => new DimRotated(drawing, Points.Select(p => (double[])p.Clone()).ToArray());
+
+        public object Mirror(object Point1, object Point2)
+        {
+            var line = Minus((double[])Point2, (double[])Point1);
+            return CopyBy(Reflect((double[])Point1, new[] { -line[1], line[0], 0 }));
+        }
+
+        public object Mirror3D(object Point1, object Point2, object point3)
+        {
+            double[] a = (double[])Point1, u = Minus((double[])Point2, a), v = Minus((double[])point3, a);
+            return CopyBy(Reflect(a, new[] { u[1] * v[2] - u[2] * v[1], u[2] * v[0] - u[0] * v[2], u[0] * v[1] - u[1] * v[0] }));
+        }
+
+        public object ArrayPolar(int NumberOfObjects, double AngleToFill, object CenterPoint)
+        {
+            double step = Math.Abs(AngleToFill - 2 * Math.PI) < 1e-9 ? AngleToFill / NumberOfObjects : AngleToFill / (NumberOfObjects - 1);
+            return Enumerable.Range(1, NumberOfObjects - 1).Select(k => (object)CopyBy(Turn((double[])CenterPoint, ZAxis, k * step))).ToArray();
+        }
+
+        public object ArrayRectangular(int NumberOfRows, int NumberOfColumns, int NumberOfLevels, double DistBetweenRows, double DistBetweenCols, double DistBetweenLevels) =>
+            (from level in Enumerable.Range(0, NumberOfLevels)
+             from row in Enumerable.Range(0, NumberOfRows)
+             from column in Enumerable.Range(0, NumberOfColumns)
+             where level + row + column > 0
+             select (object)CopyBy(Shift(new[] { column * DistBetweenCols, row * DistBetweenRows, level * DistBetweenLevels }))).ToArray();
+
+        public void GetBoundingBox(out object MinPoint, out object MaxPoint)
+        {
+            MinPoint = Enumerable.Range(0, 3).Select(i => Points.Min(p => p[i])).ToArray();
+            MaxPoint = Enumerable.Range(0, 3).Select(i => Points.Max(p => p[i])).ToArray();
+        }
+
+        public object IntersectWith(object IntersectObject, ZcExtendOption option)
+        {
+            const double tolerance = 1e-9;
+            bool extendThis = (option & ZcExtendOption.zcExtendThisEntity) != 0, extendOther = (option & ZcExtendOption.zcExtendOtherEntity) != 0;
+            var found = new List<double[]>();
+            foreach (var (a, b) in Lines())
+                foreach (var (c, d) in ((DimRotated)IntersectObject).Lines())
+                {
+                    double[] ab = Minus(b, a), cd = Minus(d, c), ac = Minus(c, a);
+                    double across = ab[0] * cd[1] - ab[1] * cd[0];
+                    if (Math.Abs(across) < tolerance) continue; // parallel in XY, or a line of no length
+                    double t = (ac[0] * cd[1] - ac[1] * cd[0]) / across, s = (ac[0] * ab[1] - ac[1] * ab[0]) / across;
+                    if (!extendThis && (t < -tolerance || t > 1 + tolerance) || !extendOther && (s < -tolerance || s > 1 + tolerance)) continue;
+                    var point = Enumerable.Range(0, 3).Select(i => a[i] + t * ab[i]).ToArray();
+                    if (!found.Any(q => Enumerable.Range(0, 3).All(i => Math.Abs(q[i] - point[i]) < tolerance))) found.Add(point);
+                }
+            return found.SelectMany(p => p).ToArray();
+        }
+
+        public void Highlight(bool HighlightFlag) => Highlighted = HighlightFlag;
+
+        public void Update() => Updates++;
+
+        /// <summary>The two extension lines, origin to end, then the dimension line.</summary>
+        IEnumerable<(double[] From, double[] To)> Lines() => new[] { (Points[0], Points[2]), (Points[1], Points[3]), (Points[2], Points[3]) };
+
+        DimRotated CopyBy(double[,] matrix)
+        {
+            var copy = (DimRotated)Copy();
+            copy.TransformBy(matrix);
+            return copy;
+        }
+
+        static double[] Minus(double[] a, double[] b) => new[] { a[0] - b[0], a[1] - b[1], a[2] - b[2] };
+
+        /// <summary>The 4x4 matrix of x -> A(x - c) + c, translation in the last column, A given by its entries.</summary>
+        static double[,] About(double[] c, Func<int, int, double> a)
+        {
+            var m = new double[4, 4];
+            m[3, 3] = 1;
+            for (int i = 0; i < 3; i++)
+            {
+                m[i, 3] = c[i];
+                for (int j = 0; j < 3; j++)
+                {
+                    m[i, j] = a(i, j);
+                    m[i, 3] -= m[i, j] * c[j];
+                }
+            }
+            return m;
+        }
+
+        static double[,] Shift(double[] by)
+        {
+            var m = About(new double[3], (i, j) => i == j ? 1 : 0);
+            for (int i = 0; i < 3; i++) m[i, 3] = by[i];
+            return m;
+        }
+
+        /// <summary>A turn by angle about the axis through c, right-handed (Rodrigues' formula).</summary>
+        static double[,] Turn(double[] c, double[] axis, double angle)
+        {
+            double[] u = Unit(axis);
+            double cos = Math.Cos(angle), sin = Math.Sin(angle);
+            return About(c, (i, j) => (i == j ? cos : (j - i + 3) % 3 == 1 ? -sin * u[3 - i - j] : sin * u[3 - i - j]) + (1 - cos) * u[i] * u[j]);
+        }
+
+        /// <summary>A reflection across the plane through c with the given normal.</summary>
+        static double[,] Reflect(double[] c, double[] normal)
+        {
+            double[] n = Unit(normal);
+            return About(c, (i, j) => (i == j ? 1 : 0) - 2 * n[i] * n[j]);
+        }
+
+        static double[] Unit(double[] v)
+        {
+            double length = Math.Sqrt(v.Sum(x => x * x));
+            return v.Select(x => x / length).ToArray();
+        }
     }
 }
