@@ -98,7 +98,7 @@ namespace ZWCAD.StandIn
 
     public class DimStyle : ZcadObject, ZcadDimStyle
     {
-        public DimStyle(string name, IList table) : base(table) => Name = name;
+        internal DimStyle(string name, IList table) : base(table) => Name = name;
 
         public string Name { get; }
 
