@@ -114,6 +114,7 @@ namespace ZWCAD.StandIn
     public class DimRotated : ZcadObject, IZcadDimRotated
     {
         static readonly double[] ZAxis = { 0, 0, 1 };
+        const double Tolerance = 1e-9;
         readonly Drawing drawing;
 
         internal DimRotated(Drawing drawing, double[][] points) : base(drawing.ModelSpace)
@@ -165,7 +166,7 @@ namespace ZWCAD.StandIn
 
         public object ArrayPolar(int NumberOfObjects, double AngleToFill, object CenterPoint)
         {
-            double step = Math.Abs(AngleToFill - 2 * Math.PI) < 1e-9 ? AngleToFill / NumberOfObjects : AngleToFill / (NumberOfObjects - 1);
+            double step = Math.Abs(AngleToFill - 2 * Math.PI) < Tolerance ? AngleToFill / NumberOfObjects : AngleToFill / (NumberOfObjects - 1);
             return Enumerable.Range(1, NumberOfObjects - 1).Select(k => (object)CopyBy(Turn((double[])CenterPoint, ZAxis, k * step))).ToArray();
         }
 
@@ -184,7 +185,6 @@ namespace ZWCAD.StandIn
 
         public object IntersectWith(object IntersectObject, ZcExtendOption option)
         {
-            const double tolerance = 1e-9;
             bool extendThis = (option & ZcExtendOption.zcExtendThisEntity) != 0, extendOther = (option & ZcExtendOption.zcExtendOtherEntity) != 0;
             var found = new List<double[]>();
             foreach (var (a, b) in Lines())
@@ -192,11 +192,11 @@ namespace ZWCAD.StandIn
                 {
                     double[] ab = Minus(b, a), cd = Minus(d, c), ac = Minus(c, a);
                     double across = ab[0] * cd[1] - ab[1] * cd[0];
-                    if (Math.Abs(across) < tolerance) continue; // parallel in XY, or a line of no length
+                    if (Math.Abs(across) < Tolerance) continue; // parallel in XY, or a line of no length
                     double t = (ac[0] * cd[1] - ac[1] * cd[0]) / across, s = (ac[0] * ab[1] - ac[1] * ab[0]) / across;
-                    if (!extendThis && (t < -tolerance || t > 1 + tolerance) || !extendOther && (s < -tolerance || s > 1 + tolerance)) continue;
+                    if (!extendThis && (t < -Tolerance || t > 1 + Tolerance) || !extendOther && (s < -Tolerance || s > 1 + Tolerance)) continue;
                     var point = Enumerable.Range(0, 3).Select(i => a[i] + t * ab[i]).ToArray();
-                    if (!found.Any(q => Enumerable.Range(0, 3).All(i => Math.Abs(q[i] - point[i]) < tolerance))) found.Add(point);
+                    if (!found.Any(q => Enumerable.Range(0, 3).All(i => Math.Abs(q[i] - point[i]) < Tolerance))) found.Add(point);
                 }
             return found.SelectMany(p => p).ToArray();
         }
